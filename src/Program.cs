@@ -1,0 +1,52 @@
+class Program
+{
+    /// <summary>
+    /// Reads standard input line by line until it ends and writes each line in its ROT13 form:
+    /// each letter goes thirteen places on, every other character stays as it is.
+    /// </summary>
+    static unsafe void Main()
+    {
+        LinkList lower;
+        LinkListA upper;
+        string line = null;
+        string result = null;
+        sbyte* letter = default(sbyte*);
+        int i;
+        char c;
+        lower = new LinkList();
+        upper = new LinkListA();
+        line = System.Console.ReadLine();
+        while (line != null)
+        {
+            result = "";
+            i = 0;
+            while (i < line.Length)
+            {
+                c = line[i];
+                letter = default(sbyte*);
+                // ende is called only for a letter of its own ring: its search for anything else
+                // goes round the closed ring for ever.
+                if (c >= 'a' && c <= 'z')
+                {
+                    letter = lower.ende(c.ToString());
+                }
+                if (c >= 'A' && c <= 'Z')
+                {
+                    letter = upper.ende(c.ToString());
+                }
+                if (letter == default(sbyte*))
+                {
+                    result = result + c;
+                }
+                else
+                {
+                    result = result + System.Runtime.InteropServices.Marshal.PtrToStringAnsi((System.IntPtr)letter);
+                    System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)letter);
+                }
+                i = i + 1;
+            }
+            System.Console.WriteLine(result);
+            line = System.Console.ReadLine();
+        }
+    }
+}
