@@ -55,7 +55,7 @@ class LinkListA
 
     /// <summary>
     /// Finds the node holding val and returns the letter thirteen nodes on, as an ANSI string the
-    /// caller must release with Marshal.FreeHGlobal.
+    /// caller must release with Marshal.FreeHGlobal; null when no node of the ring holds val.
     /// </summary>
     public unsafe sbyte* ende(string val)
     {
@@ -77,6 +77,10 @@ class LinkListA
                 break;
             }
             temp = temp.next;
+            if (temp == head)
+            {
+                break;
+            }
         }
         return a;
     }

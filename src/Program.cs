@@ -24,8 +24,6 @@ class Program
             {
                 c = line[i];
                 letter = default(sbyte*);
-                // ende is called only for a letter of its own ring: its search for anything else
-                // goes round the closed ring for ever.
                 if (c >= 'a' && c <= 'z')
                 {
                     letter = lower.ende(c.ToString());

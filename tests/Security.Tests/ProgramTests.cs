@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading.Tasks;
 using Xunit;
 
 public class ProgramTests
@@ -15,5 +16,20 @@ public class ProgramTests
         typeof(Program).Assembly.EntryPoint.Invoke(null, null);
 
         Assert.Equal("Uryyb, Jbeyq! gm\n\nHello, World! 42 ~{[@`\nGM tz\n", output.ToString());
+    }
+
+    [Fact]
+    public void EndeGivesNullForAStringOutsideItsRing()
+    {
+        Task<bool> search = Task.Run(() =>
+        {
+            unsafe
+            {
+                return new LinkList().ende("A") == null && new LinkListA().ende("1") == null;
+            }
+        });
+
+        Assert.True(search.Wait(TimeSpan.FromSeconds(10)));
+        Assert.True(search.Result);
     }
 }
