@@ -59,7 +59,7 @@ class LinkListA
     /// </summary>
     public unsafe sbyte* ende(string val)
     {
-        sbyte* a = default(sbyte*);
+        sbyte* a = null;
         Node temp = null;
         temp = head;
         while (temp != null)
@@ -72,8 +72,7 @@ class LinkListA
                     temp = temp.next;
                     n = n + 1;
                 }
-                sbyte* charlist = (sbyte*)(void*)(System.IntPtr)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(temp.data);
-                a = charlist;
+                a = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(temp.data);
                 break;
             }
             temp = temp.next;

@@ -10,7 +10,7 @@ class Program
         LinkListA upper;
         string line = null;
         string result = null;
-        sbyte* letter = default(sbyte*);
+        sbyte* letter = null;
         int i;
         char c;
         lower = new LinkList();
@@ -23,7 +23,7 @@ class Program
             while (i < line.Length)
             {
                 c = line[i];
-                letter = default(sbyte*);
+                letter = null;
                 if (c >= 'a' && c <= 'z')
                 {
                     letter = lower.ende(c.ToString());
@@ -32,7 +32,7 @@ class Program
                 {
                     letter = upper.ende(c.ToString());
                 }
-                if (letter == default(sbyte*))
+                if (letter == null)
                 {
                     result = result + c;
                 }
